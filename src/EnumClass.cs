@@ -1,0 +1,9 @@
+namespace wms.dto
+{
+    /// <summary>
+    /// 枚举类
+    /// </summary>
+    public class EnumClass
+    {
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+namespace wms.dto.response.cp
+{
+    /// <summary>
+    /// Not derived from SRes.
+    /// </summary>
+    public class CPSyncMaterInfoResponse
+    {
+        public int TotalCount { get; set; }
+        public List<CPSyncMaterInfoResponseItem> ResData { get; set; }
+    }
+    /// <summary>
+    /// Same field set as the HJ material sync item.
+    /// </summary>
+    public class CPSyncMaterInfoResponseItem
+    {
+        public string MatCode { get; set; }
+        public string MatName { get; set; }
+        public string HeadTypeCode { get; set; }
+        public string LeafTypeCode { get; set; }
+        public string Describe { get; set; }
+        public string Strength { get; set; }
+        public string Plating { get; set; }
+        public decimal PlatingWeight { get; set; }
+        public decimal PlatingConQty { get; set; }
+        public decimal Linear { get; set; }
+        public bool IsHold { get; set; }
+        public decimal HoldDuration { get; set; }
+        public string WeightUnit { get; set; }
+        public DateTime UpdatedTime { get; set; }
+    }
+}

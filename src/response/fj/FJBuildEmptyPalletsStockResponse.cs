@@ -1,0 +1,9 @@
+namespace wms.dto.response.fj
+{
+    /// <summary>
+    /// Result code only.
+    /// </summary>
+    public class FJBuildEmptyPalletsStockResponse : SRes
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace wms.dto.response.hj
+{
+    /// <summary>
+    /// Result code only.
+    /// </summary>
+    public class SpecialPickMaterApplyResponse : SRes
+    {
+    }
+}
