@@ -68,6 +68,6 @@ namespace wms.dto
         /// 车间手动叫料
         /// </summary>
         [Description("车间手动叫料")]
-        车间手动叫料 = 9
+        车间手动叫料 = 11
     }
 }

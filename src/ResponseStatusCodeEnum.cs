@@ -158,7 +158,7 @@ namespace wms.dto
         /// 单据不存在
         /// </summary>
         [Description("单据不存在")]
-        DocNoCodeNotExist = 2019,
+        DocNoCodeNotExist = 2030,
         /// <summary>
         /// 单据状态非法
         /// </summary>

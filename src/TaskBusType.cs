@@ -75,7 +75,7 @@ namespace wms.dto
         /// 采购入库
         /// </summary>
         [Description("采购550工字轮入库")]
-        TaskBusType_HJ_PurchaseSpoolStockIn = 11,
+        TaskBusType_HJ_PurchaseSpoolStockIn = 17,
         /// <summary>
         /// 重挂入库
         /// </summary>
@@ -100,7 +100,7 @@ namespace wms.dto
         TaskBusType_HJ_AnewOut = 15,
 
         [Description("PDA指定出库")]
-        TaskBusType_HJ_PdaManualOut = 15,
+        TaskBusType_HJ_PdaManualOut = 18,
 
         /// <summary>
         /// 一楼空轮初始化入库
@@ -109,7 +109,7 @@ namespace wms.dto
         TaskBusType_HJ_OneFloorEmptySpoolStockIn = 16,
 
         /// <summary>
-        /// Move sits at 100, well apart from the business types, which run from 0 to 16.
+        /// Move sits at 100, well apart from the business types, which run from 0 to 18.
         /// </summary>
         [Description("移库")]
         TaskBusType_HJ_Move = 100

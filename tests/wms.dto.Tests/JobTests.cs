@@ -81,6 +81,11 @@ namespace wms.dto.Tests
 
             var request = JsonConvert.DeserializeObject<ApplyStockInRequest>("{\"LocationType\":1}");
             Assert.Equal(LocationType.LocationType_StorageLocation, request.LocationType);
+
+            foreach (var name in new[] { "TaskBusType_HJ_OtherStockIn", "TaskBusType_HJ_PurchaseSpoolStockIn", "TaskBusType_HJ_AnewOut", "TaskBusType_HJ_PdaManualOut" })
+                Assert.Equal(name, System.Enum.Parse<TaskBusType>(name).ToString());
+            foreach (var name in new[] { "车间叫料", "车间手动叫料" })
+                Assert.Equal(name, System.Enum.Parse<FJTaskBusType>(name).ToString());
         }
 
         private class Documented
