@@ -11,7 +11,7 @@ namespace wms.dto.response
         public string Memo1 { get; set; }
         public string Memo2 { get; set; }
         public string Memo3 { get; set; }
-        public int ResCode { get; set; } = 200;
+        public int ResCode { get; set; } = (int)ResponseStatusCodeEnum.Sucess;
         public string ResMsg { get; set; } = "成功";
     }
 
